@@ -6,4 +6,13 @@ using UnityEngine;
 public class Character : MonoBehaviour{
 	public CharacterModel model;
 	public int characterType;
+	
+	public void init(){
+		GameObject newModel = new GameObject();
+		model = (CharacterModel)newModel.AddComponent("CharacterModel");
+		
+		model.transform.parent = transform;
+		
+		model.transform.localPosition = new Vector3(0,0,0);
+	}
 }

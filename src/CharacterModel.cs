@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Every movement method is empty, so calling one leaves the transform unchanged.
-/// </summary>
 public class CharacterModel : MonoBehaviour {
 	public void Start () {
 	}
@@ -11,14 +8,18 @@ public class CharacterModel : MonoBehaviour {
 	}
 
 	public void moveUp () {
+		transform.position += new Vector3 (0,1,0);
 	}
 	
 	public void moveRight () {
+		transform.position += new Vector3 (1,0,0);
 	}
 	
 	public void moveLeft () {
+		transform.position += new Vector3 (-1,0,0);
 	}
 	
 	public void moveSouth () {
+		transform.position += new Vector3 (0,-1,0);
 	}
 }
