@@ -19,7 +19,7 @@ public class CharacterModel : MonoBehaviour {
 		transform.position += new Vector3 (-1,0,0);
 	}
 	
-	public void moveSouth () {
+	public void moveDown () {
 		transform.position += new Vector3 (0,-1,0);
 	}
 }

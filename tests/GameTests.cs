@@ -33,7 +33,7 @@ public class GameTests {
 		model.moveRight();
 		Assert.Equal(new Vector3(1, 1, 0), model.transform.position);
 		model.moveLeft();
-		model.moveSouth();
+		model.moveDown();
 		Assert.Equal(new Vector3(0, 0, 0), model.transform.position);
 	}
 }
